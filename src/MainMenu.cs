@@ -95,6 +95,7 @@ public class MainMenu : MonoBehaviour {
 	}
 	void RateUs()
 	{
+		clicksound.Play ();
 		Application.OpenURL ("https://play.google.com/store/apps/details?id=com.bravibex.supoermarketResturantCashier&hl=en");
     }
 }
