@@ -35,7 +35,7 @@ public static int tempbutton = 0;
 	void Start () {
 		counter = 1;
 		               
-		StartCoroutine(texttalk());
+		StartCoroutine("texttalk");
 		if (GameManager.Instance.backsound)
 		{		
 			background.Play (); 
@@ -65,6 +65,10 @@ public static int tempbutton = 0;
 		iTween.MoveBy(liftRight,iTween.Hash("x", 1.3f,"Time",2,"easeType","Linear","loopType","once","delay",0.5));
 		counter++;
 		LiftSound.Play();
+		// Stops the narration so it shows no text or hint while the doors open.
+		StopCoroutine("texttalk");
+		textbox.SetActive(false);
+		textbox2.SetActive(false);
 		StartCoroutine(OpenLift());
 	}
 }

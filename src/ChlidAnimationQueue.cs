@@ -29,8 +29,8 @@ public class ChlidAnimationQueue : MonoBehaviour {
 		iTween.MoveBy(child2, iTween.Hash("y",3.7,"Time",3,"easeType", "Linear","loopType","none","delay",2));
 		iTween.MoveBy(child3, iTween.Hash("y",3.5,"Time",3,"easeType", "Linear","loopType","none","delay",3));
 		TextSound.Play();
-		iTween.MoveBy(liftLeft, iTween.Hash("x",-2.0f,"Time",3,"easeType", "Linear","loopType","once","delay",6));
-		iTween.MoveBy(liftRight, iTween.Hash("x",2.0f,"Time",3,"easeType", "Linear","loopType","once","delay",6));
+		iTween.MoveBy(liftLeft, iTween.Hash("x",2.0f,"Time",3,"easeType", "Linear","loopType","once","delay",6));
+		iTween.MoveBy(liftRight, iTween.Hash("x",-2.0f,"Time",3,"easeType", "Linear","loopType","once","delay",6));
 		Destroy(text,3.0f);				
 		if (GameManager.Instance.backsound)
 		{		

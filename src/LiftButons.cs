@@ -30,7 +30,7 @@ using UnityEngine.SceneManagement;
 		AdsHandler.Instance.ShowAdmobInterstitial();
 		AdsHandler.Instance.InitializeAdmobInterstitial ();
         counter = 1;             
-        StartCoroutine(texttalk());  
+        StartCoroutine("texttalk");  
 					
 		if (GameManager.Instance.backsound)
 		{		
@@ -48,13 +48,15 @@ using UnityEngine.SceneManagement;
 	void Update () {	
 	}
 	/// <summary>
-	/// Called when the bell is pressed: hides the hint and second text, rings, then starts the
-	/// reward.
+	/// Called when the bell is pressed: stops the hint timeline, hides the hint and both texts,
+	/// rings, then starts the reward.
 	/// </summary>
 	void Bell()
 	{
+        StopCoroutine("texttalk");
         hand.SetActive(false);
         BellSound.Play();    
+		textbox.SetActive(false);
 		textbox2.SetActive(false);
        StartCoroutine(ScenceChange());
     }
@@ -94,7 +96,7 @@ using UnityEngine.SceneManagement;
 	}
 	/// <summary>
 	/// First text at 1 s, hidden at 4 s, second text and hint hand at 7 s; pressing the bell
-	/// earlier still works.
+	/// earlier still works and stops it.
 	/// </summary>
 	IEnumerator texttalk()
     {

@@ -64,8 +64,7 @@ public class SelectFloor : MonoBehaviour {
 	public int floortorech;
 	void ChangeButton()
 	{
-        // The clicked guard makes the button swap run only once. ChangeLiftNo still starts on
-        // every call.
+        // The clicked guard makes the button swap and ChangeLiftNo run only once.
         if(!clicked)
         {
             clicked = true;
@@ -88,9 +87,8 @@ public class SelectFloor : MonoBehaviour {
             Debug.Log("yellow to on " + on);
 
             yellowButton[on].SetActive(true);
+            StartCoroutine(ChangeLiftNo());
         }
-		
-		StartCoroutine(ChangeLiftNo());
 	}
 
 	/// <summary>

@@ -27,6 +27,7 @@ namespace UnityEngine {
 			public GameObject owner;
 			public IEnumerator steps;
 			public float wake;
+			public string name;
 		}
 
 		// A fresh world: every object gone, those kept across scene loads too, and the clock at 0.
@@ -63,11 +64,17 @@ namespace UnityEngine {
 		}
 
 		// Runs the routine at once up to its first yield, then on the frames when it falls due.
-		internal static void Run (GameObject owner, IEnumerator steps)
+		internal static void Run (GameObject owner, IEnumerator steps, string name = null)
 		{
-			Routine routine = new Routine { owner = owner, steps = steps };
+			Routine routine = new Routine { owner = owner, steps = steps, name = name };
 			if (Step (routine))
 				routines.Add (routine);
+		}
+
+		// Drops the owner's routines that were started by that method name.
+		internal static void Stop (GameObject owner, string name)
+		{
+			routines.RemoveAll (routine => (object)routine.owner == owner && routine.name == name);
 		}
 
 		static bool Step (Routine routine)
@@ -244,6 +251,18 @@ namespace UnityEngine {
 		public void StartCoroutine (IEnumerator routine)
 		{
 			Engine.Run (gameObject, routine);
+		}
+
+		// Starts the method of that name as a coroutine that StopCoroutine can stop by the name.
+		public void StartCoroutine (string methodName)
+		{
+			MethodInfo method = GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			Engine.Run (gameObject, (IEnumerator)method.Invoke (this, null), methodName);
+		}
+
+		public void StopCoroutine (string methodName)
+		{
+			Engine.Stop (gameObject, methodName);
 		}
 	}
 

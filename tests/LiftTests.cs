@@ -51,10 +51,11 @@ public class LiftTests {
 		Assert.Equal ("DoorsOpenAndEnter", Engine.loadedScene);
 	}
 
-	// A second LiftOpen, or a second floor pressed after the doors opened, neither moves the doors
-	// again nor loads again.
+	// A second LiftOpen, or a second floor pressed before or after the doors opened, neither moves
+	// the doors again nor loads again.
 	[Theory]
 	[InlineData ("ButtonPress", "LiftOpen", 1)]
+	[InlineData ("SelectFloor", "2", 3)]
 	[InlineData ("SelectFloor", "2", 9)]
 	public void TheDoorsOpenOnlyOnce (string script, string tap, float later)
 	{
