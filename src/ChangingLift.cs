@@ -20,7 +20,7 @@ public class ChangingLift : MonoBehaviour {
 	public AudioSource TextSound2; 
 	public ParticleSystem stars;
 	void Start () {
-		StartCoroutine(this.LiftOpen());
+		StartCoroutine(LiftOpen());
 	}
 	
 	// Update is called once per frame
@@ -31,7 +31,7 @@ public class ChangingLift : MonoBehaviour {
 	/// Doors open at 10 s as the full lift is swapped for the empty one; text and children move in
 	/// from 14 s.
 	/// </summary>
-	System.Collections.IEnumerator LiftOpen() {
+	IEnumerator LiftOpen() {
         yield return new WaitForSeconds(9.0f);
             iTween.MoveBy(liftLeft, iTween.Hash("x", -1.8f, "Time", 3, "easeType", "Linear", "loopType", "once", "delay", 1));
             iTween.MoveBy(liftRight, iTween.Hash("x", 1.8f, "Time", 3, "easeType", "Linear", "loopType", "once", "delay", 1));
