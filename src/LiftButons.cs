@@ -58,7 +58,7 @@ using UnityEngine.SceneManagement;
         BellSound.Play();    
 		textbox.SetActive(false);
 		textbox2.SetActive(false);
-       StartCoroutine(ScenceChange());
+       StartCoroutine(SceneChange());
     }
 	void ChangeButton()
     {
@@ -84,7 +84,7 @@ using UnityEngine.SceneManagement;
 				yellowButton[on].SetActive( true);
                
 	}
-    IEnumerator ScenceChange()
+    IEnumerator SceneChange()
     {
 		yield return new WaitForSeconds(1.0f);
 		CorrectSound.Play();

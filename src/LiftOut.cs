@@ -35,7 +35,7 @@ public AudioSource BellSound;
 		counter = 1; 
 		textbox.SetActive(true);
 		TextSound1.Play();
-		StartCoroutine(ScenceChange());	
+		StartCoroutine(SceneChange());	
 		if (GameManager.Instance.backsound)
 		{		
 			background.Play (); 
@@ -91,7 +91,7 @@ public AudioSource BellSound;
 	/// Doors open by 1.5 each at 2 s, text hides at 5 s, children walk out at 9 s, reward at 12 s,
 	/// End loads at 18 s.
 	/// </summary>
-	IEnumerator ScenceChange()
+	IEnumerator SceneChange()
     {
 		yield return new WaitForSeconds(2.0f);
 		iTween.MoveBy(liftLeft, iTween.Hash("x",-1.5f,"Time",3,"easeType", "Linear","loopType","once","delay",1));
